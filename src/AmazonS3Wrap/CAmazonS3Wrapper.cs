@@ -20,7 +20,7 @@ namespace AmazonS3Wrap
 		/// <summary>
 		/// Static, so it is shared by all instances and the most recent Init replaces it.
 		/// </summary>
-		private static AmazonS3 client;
+		private static Amazon.S3.AmazonS3 client;
 
 		private string m_sAccessKeyId = "";
 		private string m_sSecretAccessKey = "";
