@@ -11,16 +11,24 @@ namespace Amazon.S3
 {
 	internal static class S3Rest
 	{
-		private static HttpWebRequest Create(string method, string bucket, string key)
+		private static readonly string ServiceUrl = ReadServiceUrl();
+
+		/// <summary>
+		/// The file is opened by name: under Mono, once System.Web.Services is in use, AppSettings reads
+		/// only the config file of an entry assembly, which a test host lacks.
+		/// </summary>
+		private static string ReadServiceUrl()
 		{
-			// The file is opened by name: under Mono, once System.Web.Services is in use, AppSettings reads
-			// only the config file of an entry assembly, which a test host lacks.
 			ExeConfigurationFileMap map = new ExeConfigurationFileMap();
 			map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
 			KeyValueConfigurationElement setting = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings["AWSS3ServiceURL"];
-			string serviceUrl = setting == null ? "https://s3.amazonaws.com" : setting.Value;
+			return (setting == null ? "https://s3.amazonaws.com" : setting.Value).TrimEnd('/');
+		}
+
+		private static HttpWebRequest Create(string method, string bucket, string key)
+		{
 			string path = String.Join("/", Array.ConvertAll(key.Split('/'), Uri.EscapeDataString));
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(serviceUrl.TrimEnd('/') + "/" + Uri.EscapeDataString(bucket) + "/" + path);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ServiceUrl + "/" + Uri.EscapeDataString(bucket) + "/" + path);
 			request.Method = method;
 			return request;
 		}
