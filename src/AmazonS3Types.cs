@@ -26,9 +26,31 @@ public partial class ListAllMyBucketsResult {
 [GeneratedCode("wsdl", "2.0.50727.42"), Serializable, DebuggerStepThrough, DesignerCategory("code"), XmlType(Namespace="http://s3.amazonaws.com/doc/2006-03-01/")]
 public partial class ListBucketResult {
     
+    private string nextMarkerField;
+    
+    private bool isTruncatedField;
+    
     private ListEntry[] contentsField;
     
     private PrefixEntry[] commonPrefixesField;
+    
+    public string NextMarker {
+        get {
+            return this.nextMarkerField;
+        }
+        set {
+            this.nextMarkerField = value;
+        }
+    }
+    
+    public bool IsTruncated {
+        get {
+            return this.isTruncatedField;
+        }
+        set {
+            this.isTruncatedField = value;
+        }
+    }
     
     [XmlElement("Contents")]
     public ListEntry[] Contents {

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using Amazon.S3;
 using Amazon.S3.Model;
 
@@ -335,6 +336,16 @@ namespace AmazonS3Wrap
 				{
 					return false;
 				}
+				// S3 returns at most 1000 entries a request: while a listing is cut short below m_maxKeys,
+				// the rest after its NextMarker is appended.
+				ListBucketResult page = (ListBucketResult)m_results[hFind];
+				while (page.IsTruncated && GetNumberOfObjects(hFind) < m_maxKeys)
+				{
+					page = m_conn.listBucket(bucket, prefix, page.NextMarker, m_maxKeys - GetNumberOfObjects(hFind), "/");
+					ListBucketResult list = (ListBucketResult)m_results[hFind];
+					list.CommonPrefixes = (list.CommonPrefixes ?? new PrefixEntry[0]).Concat(page.CommonPrefixes ?? new PrefixEntry[0]).ToArray();
+					list.Contents = (list.Contents ?? new ListEntry[0]).Concat(page.Contents ?? new ListEntry[0]).ToArray();
+				}
 				m_paths[hFind] = path;
 				return true;
 			}
@@ -451,10 +462,10 @@ namespace AmazonS3Wrap
 		{
 			try
 			{
-				// With no prefix or delimiter, this totals objects across the whole bucket from a
-				// single request capped at m_maxKeys keys.
+				// With no prefix or delimiter, this totals objects across the whole bucket, in
+				// requests of at most m_maxKeys keys.
 				ListBucketResult response = m_conn.listBucket(m_bucketId, null, null, m_maxKeys);
-				if (response != null)
+				while (response != null)
 				{
 					// Summenize size of items in current bucket only.
 					if (response.Contents != null)
@@ -466,7 +477,12 @@ namespace AmazonS3Wrap
 							size += response.Contents[index].Size;
 						}
 					}
-					return true;
+					if (!response.IsTruncated)
+					{
+						return true;
+					}
+					// S3 returns at most 1000 keys a request: go on after the last one.
+					response = m_conn.listBucket(m_bucketId, null, response.Contents[response.Contents.Length - 1].Key, m_maxKeys);
 				}
 				return false;
 			}

@@ -277,7 +277,8 @@ namespace S3Server
 
 		/// <summary>
 		/// The keys after Marker that start with Prefix, in key order; a key with Delimiter after the prefix
-		/// is rolled up into its common prefix; at most MaxKeys entries in all.
+		/// is rolled up into its common prefix; at most MaxKeys entries in all, and as S3, never more than
+		/// 1000. A truncated listing with a Delimiter names its last entry as NextMarker.
 		/// </summary>
 		private XElement ListBucket(XElement call, XName name)
 		{
@@ -285,19 +286,21 @@ namespace S3Server
 			string prefix = Arg(call, "Prefix") ?? "";
 			string marker = Arg(call, "Marker") ?? "";
 			string delimiter = Arg(call, "Delimiter") ?? "";
-			int maxKeys = Arg(call, "MaxKeys") == null ? 1000 : int.Parse(Arg(call, "MaxKeys"));
+			int maxKeys = Arg(call, "MaxKeys") == null ? 1000 : Math.Min(int.Parse(Arg(call, "MaxKeys")), 1000);
 			List<XElement> contents = new List<XElement>();
 			List<string> commonPrefixes = new List<string>();
 			bool truncated = false;
+			string last = null;
 			foreach (KeyValuePair<string, StoredObject> entry in bucket)
 			{
-				if (String.CompareOrdinal(entry.Key, marker) <= 0 || !entry.Key.StartsWith(prefix, StringComparison.Ordinal))
+				if (!entry.Key.StartsWith(prefix, StringComparison.Ordinal))
 				{
 					continue;
 				}
 				int cut = delimiter.Length == 0 ? -1 : entry.Key.IndexOf(delimiter, prefix.Length, StringComparison.Ordinal);
 				string commonPrefix = cut < 0 ? null : entry.Key.Substring(0, cut + delimiter.Length);
-				if (commonPrefix != null && commonPrefixes.Count > 0 && commonPrefixes[commonPrefixes.Count - 1] == commonPrefix)
+				if (String.CompareOrdinal(commonPrefix ?? entry.Key, marker) <= 0
+					|| commonPrefix != null && commonPrefixes.Count > 0 && commonPrefixes[commonPrefixes.Count - 1] == commonPrefix)
 				{
 					continue;
 				}
@@ -306,6 +309,7 @@ namespace S3Server
 					truncated = true;
 					break;
 				}
+				last = commonPrefix ?? entry.Key;
 				if (commonPrefix != null)
 				{
 					commonPrefixes.Add(commonPrefix);
@@ -322,6 +326,7 @@ namespace S3Server
 				new XElement(S3 + "Name", Arg(call, "Bucket")),
 				new XElement(S3 + "Prefix", prefix),
 				new XElement(S3 + "Marker", marker),
+				truncated && delimiter.Length != 0 ? new XElement(S3 + "NextMarker", last) : null,
 				new XElement(S3 + "MaxKeys", maxKeys),
 				new XElement(S3 + "IsTruncated", truncated),
 				contents,
