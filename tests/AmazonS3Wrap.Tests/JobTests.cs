@@ -89,11 +89,7 @@ namespace AmazonS3Wrap.Tests
 			Assert.True(s3.CloseObjectList(hFind));
 
 			// S3 lists at most 1000 entries a request; a larger folder is listed whole.
-			string one = LocalFile("1");
-			for (int index = 0; index < 1000; index++)
-			{
-				Assert.True(s3.UploadObject("a/many/" + index, one, 128, 1, 0));
-			}
+			UploadThousand(s3, "a/many/");
 			Assert.True(Upload(s3, "a/many/zz/last.txt", "z"));
 			Assert.True(s3.OpenObjectList("a/many", ref hFind));
 			Assert.Equal(1001, s3.GetNumberOfObjects(hFind));
@@ -129,11 +125,7 @@ namespace AmazonS3Wrap.Tests
 			Assert.Equal(112, size);
 
 			// S3 lists at most 1000 keys a request; all of a larger bucket is totalled.
-			string one = LocalFile("1");
-			for (int index = 0; index < 1000; index++)
-			{
-				Assert.True(s3.UploadObject("" + index, one, 128, 1, 0));
-			}
+			UploadThousand(s3, "");
 			size = 0;
 			Assert.True(s3.GetUsedSpace(ref size));
 			Assert.Equal(1012, size);

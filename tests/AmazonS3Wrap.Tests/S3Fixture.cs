@@ -63,6 +63,18 @@ namespace AmazonS3Wrap.Tests
 		{
 			return s3.UploadObject(path, LocalFile(content), 128, content.Length, 0);
 		}
+
+		/// <summary>
+		/// Uploads a one-byte object under each of the keys prefix + 0 to prefix + 999: more than one S3 listing holds.
+		/// </summary>
+		public static void UploadThousand(CAmazonS3Wrapper s3, string prefix)
+		{
+			string one = LocalFile("1");
+			for (int index = 0; index < 1000; index++)
+			{
+				Assert.True(s3.UploadObject(prefix + index, one, 128, 1, 0));
+			}
+		}
 	}
 
 	[CollectionDefinition("S3")]
