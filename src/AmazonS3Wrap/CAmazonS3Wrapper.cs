@@ -136,8 +136,6 @@ namespace AmazonS3Wrap
 			bucket = m_bucketId;
 
 			// key is path
-			key = path;
-
 			// replace '\\' with '/'
 			key = path.Replace('\\', '/');
 		}
