@@ -176,8 +176,8 @@ namespace AmazonS3Wrap
 
 				// Only the "/"-terminated marker key is deleted; objects under the folder are not
 				// touched.
-				Status s_status = m_conn.delete(bucket, key + "/");
-				if (s_status == null) return false;
+				Status status = m_conn.delete(bucket, key + "/");
+				if (status == null) return false;
 				return true;
 			}
 			catch (Exception ex)
@@ -194,8 +194,8 @@ namespace AmazonS3Wrap
 				string key;
 				GetBucketKeyFromPath(out bucket, out key, ref path);
 
-				Status s_status = m_conn.delete(bucket, key);
-				if (s_status == null) return false;
+				Status status = m_conn.delete(bucket, key);
+				if (status == null) return false;
 				return true;
 			}
 			catch (Exception ex)
