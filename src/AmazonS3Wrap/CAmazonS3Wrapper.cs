@@ -225,13 +225,13 @@ namespace AmazonS3Wrap
 					try
 					{
 						string contentBody = "";
-						PutObjectRequest requestA = new PutObjectRequest();
+						PutObjectRequest request = new PutObjectRequest();
 
-						requestA.WithContentBody(contentBody).WithBucketName(bucket).WithMetaData(metaData).WithKey(key);
+						request.WithContentBody(contentBody).WithBucketName(bucket).WithMetaData(metaData).WithKey(key);
 
-						S3Response responseA = client.PutObject(requestA);
+						S3Response response = client.PutObject(request);
 
-						if (responseA == null) return false;
+						if (response == null) return false;
 					}
 					catch (Exception e)
 					{
